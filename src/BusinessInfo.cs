@@ -10,5 +10,8 @@ namespace TorsaVan
     {
         public string BusinessId { get; set; }
         public string BusinessName { get; set; }
+        public string FederalId { get; set; }
+        public string OwnerName { get; set; }
+        public long idAddressInfo { get; set; }
     }
 }

@@ -658,10 +658,8 @@ namespace TorsaVan
 
 		#region INotifyPropertyChanging Members
 		
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public event PropertyChangingEventHandler PropertyChanging;
 		
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public event PropertyChangedEventHandler PropertyChanged;
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -909,10 +907,8 @@ namespace TorsaVan
 		
 		#region INotifyPropertyChanging Members
 		
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public event PropertyChangingEventHandler PropertyChanging;
 		
-		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		public event PropertyChangedEventHandler PropertyChanged;
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,0 +1,9 @@
+namespace TorsaVan
+{
+    /// <summary>
+    /// An employee's address (Employee.address); no member is read yet.
+    /// </summary>
+    class Address
+    {
+    }
+}
