@@ -19,6 +19,20 @@ namespace TorsaVan
 		
 		private System.Nullable<long> _OLocalID;
 		
+		private string _EmpID;
+		
+		private string _SSN;
+		
+		private string _FName;
+		
+		private string _MInitial;
+		
+		private string _LName;
+		
+		private System.Nullable<bool> _SUI;
+		
+		private System.Nullable<bool> _SDI;
+		
 		private EntitySet<PR_EmployeePreTaxDefault> _PR_EmployeePreTaxDefault;
 		
 		private EntitySet<PR_EmployeeMiscDefault> _PR_EmployeeMiscDefault;
@@ -121,6 +135,132 @@ namespace TorsaVan
 					this.SendPropertyChanging();
 					this._OLocalID = value;
 					this.SendPropertyChanged("OLocalID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EmpID", DbType="NVarChar(10)")]
+		public string EmpID
+		{
+			get
+			{
+				return this._EmpID;
+			}
+			set
+			{
+				if ((this._EmpID != value))
+				{
+					this.SendPropertyChanging();
+					this._EmpID = value;
+					this.SendPropertyChanged("EmpID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SSN", DbType="NVarChar(11)")]
+		public string SSN
+		{
+			get
+			{
+				return this._SSN;
+			}
+			set
+			{
+				if ((this._SSN != value))
+				{
+					this.SendPropertyChanging();
+					this._SSN = value;
+					this.SendPropertyChanged("SSN");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FName", DbType="NVarChar(30)")]
+		public string FName
+		{
+			get
+			{
+				return this._FName;
+			}
+			set
+			{
+				if ((this._FName != value))
+				{
+					this.SendPropertyChanging();
+					this._FName = value;
+					this.SendPropertyChanged("FName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MInitial", DbType="NVarChar(1)")]
+		public string MInitial
+		{
+			get
+			{
+				return this._MInitial;
+			}
+			set
+			{
+				if ((this._MInitial != value))
+				{
+					this.SendPropertyChanging();
+					this._MInitial = value;
+					this.SendPropertyChanged("MInitial");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LName", DbType="NVarChar(30)")]
+		public string LName
+		{
+			get
+			{
+				return this._LName;
+			}
+			set
+			{
+				if ((this._LName != value))
+				{
+					this.SendPropertyChanging();
+					this._LName = value;
+					this.SendPropertyChanged("LName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SUI", DbType="Bit")]
+		public System.Nullable<bool> SUI
+		{
+			get
+			{
+				return this._SUI;
+			}
+			set
+			{
+				if ((this._SUI != value))
+				{
+					this.SendPropertyChanging();
+					this._SUI = value;
+					this.SendPropertyChanged("SUI");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SDI", DbType="Bit")]
+		public System.Nullable<bool> SDI
+		{
+			get
+			{
+				return this._SDI;
+			}
+			set
+			{
+				if ((this._SDI != value))
+				{
+					this.SendPropertyChanging();
+					this._SDI = value;
+					this.SendPropertyChanged("SDI");
 				}
 			}
 		}

@@ -21,6 +21,10 @@ namespace TorsaVan
 		
 		private System.Nullable<long> _IdOtherLocal;
 		
+		private System.Nullable<float> _TotalAmount;
+		
+		private string _StateCode;
+		
 		private EntityRef<Main_CheckRegister> _Main_CheckRegister;
 		
 		private EntityRef<PR_Descriptions> _PR_Descriptions;
@@ -123,6 +127,42 @@ namespace TorsaVan
 					this.SendPropertyChanging();
 					this._IdOtherLocal = value;
 					this.SendPropertyChanged("IdOtherLocal");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TotalAmount", DbType="Real")]
+		public System.Nullable<float> TotalAmount
+		{
+			get
+			{
+				return this._TotalAmount;
+			}
+			set
+			{
+				if ((this._TotalAmount != value))
+				{
+					this.SendPropertyChanging();
+					this._TotalAmount = value;
+					this.SendPropertyChanged("TotalAmount");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StateCode", DbType="NVarChar(2)")]
+		public string StateCode
+		{
+			get
+			{
+				return this._StateCode;
+			}
+			set
+			{
+				if ((this._StateCode != value))
+				{
+					this.SendPropertyChanging();
+					this._StateCode = value;
+					this.SendPropertyChanged("StateCode");
 				}
 			}
 		}

@@ -1,0 +1,11 @@
+INSERT INTO Main_AddressInfo (id, Address1, Address2, City, State, Zip, Email) VALUES (1, '55 Harbor Way', '', 'San Diego', 'CA', '92101', 'books@pcb.example');
+INSERT INTO Main_BusinessInfo (id, BusinessName, FederalId, OwnerName, IdAddressInfo) VALUES (1, 'Pacific Coast Bakery LLC', '98-7654321', 'Sam Chen', 1);
+INSERT INTO PR_StateID (id, SWTID, SUIID, StateCode) VALUES (1, '987-6543-2', '987-6543-2', 'CA');
+INSERT INTO PR_EmployeeInfo (id, EmpID, SSN, FName, MInitial, LName, SUI, SDI) VALUES (1, 'B01', '555-45-6789', 'Dana', 'L', 'Reyes', 1, 1);
+INSERT INTO PR_EmployeeInfo (id, EmpID, SSN, FName, MInitial, LName, SUI, SDI) VALUES (2, 'B02', '555-56-7890', 'Eli', '', 'Stone', 1, 1);
+INSERT INTO Main_CheckRegister (id, CheckDate, CheckNumber, CheckTotalAmount, idEmployee, CheckVoid) VALUES (1, '2024-03-15 00:00:00', '501', 2350.00, 1, 0);
+INSERT INTO Main_CheckRegister (id, CheckDate, CheckNumber, CheckTotalAmount, idEmployee, CheckVoid) VALUES (2, '2024-03-15 00:00:00', '502', 1880.00, 2, 0);
+INSERT INTO PR_PayInformation (id, PostID, TotalAmount, StateCode) VALUES (1, 1, 2600.00, 'CA');
+INSERT INTO PR_PayInformation (id, PostID, TotalAmount, StateCode) VALUES (2, 2, 2080.00, 'CA');
+INSERT INTO PR_TaxInformation (id, PostID, Quarter, Year, State, TaxAmount) VALUES (1, 1, 1, 2024, 'CA', 62.40);
+INSERT INTO PR_TaxInformation (id, PostID, Quarter, Year, State, TaxAmount) VALUES (2, 2, 1, 2024, 'CA', 41.60);
