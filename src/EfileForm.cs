@@ -103,6 +103,7 @@ namespace TorsaVan
             switch (cboReport.Text)
             {
                 case "Form 940": return new XML940();
+                case "Form 941": return new XML941();
             }
             return null;
         }
