@@ -104,6 +104,8 @@ namespace TorsaVan
             {
                 case "Form 940": return new XML940();
                 case "Form 941": return new XML941();
+                case "DE 9": return new XMLCA();
+                case "DE 7": return new XMLCADE7();
             }
             return null;
         }
