@@ -169,11 +169,12 @@ namespace TorsaVan
             using (MyDatabaseContext db = new MyDatabaseContext(pv.GetPath()))
             {
                 // CheckVoid may be null, so voided checks are left out after the query.
-                var pay = (from c in db.Main_CheckRegister
+                List<PayInfoQuarter> pay = (from c in db.Main_CheckRegister
                            join p in db.PR_PayInformation on (long?)c.Id equals p.PostID
                            where c.CheckDate >= dtStart && c.CheckDate < dtNext
-                           select new { c.IdEmployee, c.CheckVoid, p.TotalAmount, p.StateCode }).ToList()
-                           .Where(l => l.CheckVoid != true).ToList();
+                           select new { c.IdEmployee, c.CheckVoid, c.CheckDate, c.Id, p.TotalAmount, p.StateCode }).ToList()
+                           .Where(l => l.CheckVoid != true)
+                           .Select(l => new PayInfoQuarter { EmpId = l.IdEmployee ?? 0, CheckDate = l.CheckDate, PostID = l.Id, StateCode = l.StateCode, TotalAmount = (decimal)(l.TotalAmount ?? 0) }).ToList();
                 var tax = (from c in db.Main_CheckRegister
                            join t in db.PR_TaxInformation on c.Id equals t.PostID
                            where c.CheckDate >= dtStart && c.CheckDate < dtNext && t.State == "CA"
@@ -182,7 +183,7 @@ namespace TorsaVan
 
                 foreach (PR_EmployeeInfo e in db.PR_EmployeeInfo.OrderBy(e => e.Id).ToList())
                 {
-                    var lines = pay.Where(l => l.IdEmployee == e.Id).ToList();
+                    List<PayInfoQuarter> lines = pay.Where(l => l.EmpId == e.Id).ToList();
                     if (lines.Count == 0)
                         continue;
 
@@ -192,8 +193,8 @@ namespace TorsaVan
                     emp.strFirstName = e.FName ?? "";
                     emp.strMiddleName = e.MInitial ?? "";
                     emp.strLastName = e.LName ?? "";
-                    emp.strTotalWages = lines.Sum(l => (decimal)(l.TotalAmount ?? 0)).ToString("F2");
-                    emp.strTaxableWages = lines.Where(l => l.StateCode == "CA").Sum(l => (decimal)(l.TotalAmount ?? 0)).ToString("F2");
+                    emp.strTotalWages = lines.Sum(l => l.TotalAmount).ToString("F2");
+                    emp.strTaxableWages = lines.Where(l => l.StateCode == "CA").Sum(l => l.TotalAmount).ToString("F2");
                     emp.strTaxWithheld = tax.Where(t => t.IdEmployee == e.Id).Sum(t => t.TaxAmount ?? 0).ToString("F2");
                     // S: UI and SDI, A: UI only, J: SDI only, P: income tax withholding only.
                     if (e.SUI == true)
