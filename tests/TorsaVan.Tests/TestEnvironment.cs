@@ -81,6 +81,8 @@ namespace TorsaVan.Tests
         {
             if (oldProgramPath != null)
                 Registry.SetValue(Key, "Program Path", oldProgramPath);
+            else
+                Registry.LocalMachine.OpenSubKey(Key.Substring(Key.IndexOf('\\') + 1), true)?.DeleteValue("Program Path", false);
             Directory.Delete(Root, true);
         }
     }
