@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using Ionic.Zip;
 using Xunit;
 
 namespace TorsaVan.Tests
@@ -33,26 +32,14 @@ namespace TorsaVan.Tests
 
         static readonly string Q1 = Worksheet("0", "11750.5", "3.4", "10500", "357", "0.1", "10.5", "1.1", "8250.5", "90.76", "505.75", "964.01", "964.01", "11250.5", "2", "1", "2");
 
-        static List<ErrorUtilities> Compose(XMLutilities report, List<string> companies, out string zip, out List<string> valid)
-        {
-            string file = "";
-            List<string> v = new List<string>();
-            List<ErrorUtilities> errors = TestEnvironment.ClosingMessageBoxes(() => report.composeXML("1st Quarter", "2024", "T1",
-                companies, ref file, EfileForm.loadPreparer(), ref v, ""));
-            zip = file;
-            valid = v;
-            return errors;
-        }
-
         [Fact]
         public void DE9CarriesTheWorksheetAndOneLinePerPaidEmployee()
         {
             using (TestEnvironment env = new TestEnvironment())
             {
                 env.AddCompany("1001", Company("Golden State Widgets") + StateId + Payroll, "PR_DE9_2024_1.xml", Q1, "PR_DE9_2024_2.xml", Worksheet("0", "99"));
-                Directory.CreateDirectory(env.DataPath + "T1");
 
-                List<ErrorUtilities> errors = Compose(new XMLCA(), new List<string> { "1001" }, out string zip, out List<string> valid);
+                List<ErrorUtilities> errors = env.Compose(new XMLCA(), new List<string> { "1001" }, out string zip, out List<string> valid);
 
                 Assert.Empty(errors);
                 Assert.Single(valid);
@@ -79,9 +66,8 @@ namespace TorsaVan.Tests
             {
                 env.AddCompany("1001", Company("Golden State Widgets") + StateId + Payroll, "PR_DE9_2024_1.xml", Q1);
                 env.AddCompany("1002", Company("Pacific Coast Bakery") + Payroll, "PR_DE9_2024_1.xml", Q1);
-                Directory.CreateDirectory(env.DataPath + "T1");
 
-                List<ErrorUtilities> errors = Compose(new XMLCA(), new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
+                List<ErrorUtilities> errors = env.Compose(new XMLCA(), new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
 
                 Assert.Equal(new[] { "1002: State EIN is missing" }, errors.Select(e => e.strBusinessID + ": " + e.Error));
                 Assert.Equal(new[] { "Company ID: 1001     Company Name: Golden State Widgets" }, valid);
@@ -96,12 +82,9 @@ namespace TorsaVan.Tests
             using (TestEnvironment env = new TestEnvironment())
             {
                 env.AddCompany("1001", Company("Golden State Widgets") + StateId + Payroll, "PR_DE9_2024_1.xml", Q1);
-                Directory.CreateDirectory(env.DataPath + "T1");
-                Compose(new XMLCA(), new List<string> { "1001" }, out string zip, out _);
+                env.Compose(new XMLCA(), new List<string> { "1001" }, out string zip, out _);
                 string file = env.Root + "de9.xml";
-                using (ZipFile z = ZipFile.Read(zip.Replace('\\', '/')))
-                using (FileStream f = File.Create(file))
-                    z.Single().ExtractWithPassword(f, "YOUR_ZIP_PASSWORD");
+                ZipReader.Xml(zip).Single().Save(file);
 
                 List<ReportInfo> read = new XMLCA().readXML(file);
 
@@ -118,9 +101,8 @@ namespace TorsaVan.Tests
                     "PR_DE9_2024_1.xml", Q1,
                     "PR_DE9_2024_2.xml", Worksheet("0", "4000", "3.4", "4000", "136", "0.1", "4", "1.1", "4000", "44", "200", "384", "300"),
                     "PR_DE9_2024_4.xml", Worksheet("0", "10000", "6.2", "0", "0", "0.2", "0", "1.2", "10000", "120", "520", "640", "640"));
-                Directory.CreateDirectory(env.DataPath + "T1");
 
-                List<ErrorUtilities> errors = Compose(new XMLCADE7(), new List<string> { "1001" }, out string zip, out List<string> valid);
+                List<ErrorUtilities> errors = env.Compose(new XMLCADE7(), new List<string> { "1001" }, out string zip, out List<string> valid);
 
                 Assert.Empty(errors);
                 XElement de7 = ZipReader.Xml(zip).Single();

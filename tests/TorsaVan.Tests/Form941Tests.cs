@@ -54,22 +54,6 @@ namespace TorsaVan.Tests
         }
 
         /// <summary>
-        /// Runs Form 941 for the 1st quarter of 2024 as EfileForm.create does, which first makes
-        /// the transmitter's folder ("T1") in the data path.
-        /// </summary>
-        static List<ErrorUtilities> Compose(TestEnvironment env, List<string> companies, out string zip, out List<string> valid)
-        {
-            Directory.CreateDirectory(env.DataPath + "T1");
-            string file = "";
-            List<string> validComp = new List<string>();
-            List<ErrorUtilities> errors = TestEnvironment.ClosingMessageBoxes(() => new XML941().composeXML("1st Quarter", "2024", "T1",
-                companies, ref file, EfileForm.loadPreparer(), ref validComp, ""));
-            zip = file.Replace('\\', '/');
-            valid = validComp;
-            return errors;
-        }
-
-        /// <summary>
         /// The returns in the zip, by EIN.
         /// </summary>
         static Dictionary<string, XElement> Returns(string zip)
@@ -89,7 +73,7 @@ namespace TorsaVan.Tests
                         new[] { "1/12=17000.00", "1/26=18490.00", "2/9=17745.00", "2/23=17745.00", "3/8=17500.5", "3/22=17989.50" },
                         new[] { "35490.00", "35490.00", "35490.00", "106470.00" }));
 
-                List<ErrorUtilities> errors = Compose(env, new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
+                List<ErrorUtilities> errors = env.Compose(new XML941(), new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
 
                 Assert.Empty(errors);
                 Assert.Equal(2, valid.Count);
@@ -132,7 +116,7 @@ namespace TorsaVan.Tests
                 env.AddCompany("1003", Company("No City Co", "11-1111111", ""), "PR_941_2024_1.xml",
                     Worksheet("1", "1000.00", "0.00", "150.00", monthly));
 
-                List<ErrorUtilities> errors = Compose(env, new List<string> { "1001", "1003" }, out string zip, out List<string> valid);
+                List<ErrorUtilities> errors = env.Compose(new XML941(), new List<string> { "1001", "1003" }, out string zip, out List<string> valid);
 
                 Assert.Equal(new[] { "1003: Business city name is missing" }, errors.Select(e => e.strBusinessID + ": " + e.Error));
                 Assert.Equal(new[] { "Company ID: 1001     Company Name: Golden State Widgets Inc" }, valid);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -58,6 +59,22 @@ namespace TorsaVan.Tests
             for (int i = 0; i + 1 < fileNamesAndContents.Length; i += 2)
                 File.WriteAllText(dir + fileNamesAndContents[i], fileNamesAndContents[i + 1]);
             return dir;
+        }
+
+        /// <summary>
+        /// Runs report's composeXML for the 1st quarter of 2024 as EfileForm.create does, which
+        /// first makes the transmitter's folder ("T1") in the data path.
+        /// </summary>
+        internal List<ErrorUtilities> Compose(XMLutilities report, List<string> companies, out string zip, out List<string> valid)
+        {
+            Directory.CreateDirectory(DataPath + "T1");
+            string file = "";
+            List<string> validComp = new List<string>();
+            List<ErrorUtilities> errors = ClosingMessageBoxes(() => report.composeXML("1st Quarter", "2024", "T1",
+                companies, ref file, EfileForm.loadPreparer(), ref validComp, ""));
+            zip = file.Replace('\\', '/');
+            valid = validComp;
+            return errors;
         }
 
         /// <summary>
