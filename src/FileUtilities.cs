@@ -59,36 +59,39 @@ namespace TorsaVan
 
         public void EncryptFile(string inputFile, string outputFile)
         {
-            if (inputFile != "" || outputFile != "")
+            if (inputFile != "" && outputFile != "")
             {
                 try
                 {
-                    string password = @"CHANGEME"; // Your Key Here 
+                    // The key is the "EncryptionKey" setting of the program's App.config.
+                    string password = System.Configuration.ConfigurationManager.AppSettings["EncryptionKey"];
 
                     UnicodeEncoding UE = new UnicodeEncoding();
                     byte[] key = UE.GetBytes(password);
 
                     string cryptFile = outputFile;
-                    // FileMode.Create overwrites an existing output file.
-                    FileStream fsCrypt = new FileStream(cryptFile, FileMode.Create);
+                    // FileMode.Create overwrites an existing output file. The using blocks close
+                    // the streams also when a read or write fails.
+                    using (FileStream fsCrypt = new FileStream(cryptFile, FileMode.Create))
+                    {
+                        System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
 
-                    System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
-
-                    System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt,
-                        RMCrypto.CreateEncryptor(key, key),
-                        System.Security.Cryptography.CryptoStreamMode.Write);
-
-                    FileStream fsIn = new FileStream(inputFile, FileMode.Open);
-
-                    int data;
-                    while ((data = fsIn.ReadByte()) != -1) cs.WriteByte((byte)data);
+                        using (System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt,
+                            RMCrypto.CreateEncryptor(key, key),
+                            System.Security.Cryptography.CryptoStreamMode.Write))
+                        using (FileStream fsIn = new FileStream(inputFile, FileMode.Open))
+                        {
+                            int data;
+                            while ((data = fsIn.ReadByte()) != -1) cs.WriteByte((byte)data);
 
 
-                    fsIn.Close();
-                    // The CryptoStream must close before fsCrypt, because closing it writes the
-                    // final padded block into the file stream.
-                    cs.Close();
-                    fsCrypt.Close();
+                            fsIn.Close();
+                            // The CryptoStream must close before fsCrypt, because closing it writes the
+                            // final padded block into the file stream.
+                            cs.Close();
+                            fsCrypt.Close();
+                        }
+                    }
                 }
                 catch
                 {
@@ -170,8 +173,9 @@ namespace TorsaVan
             {
                 try
                 {
-                    // The password is set before each Add so that it is in effect for every entry.
-                    zipFile.Password = "YOUR_ZIP_PASSWORD";
+                    // The password, the "ZipPassword" setting of the program's App.config, is set
+                    // before each Add so that it is in effect for every entry.
+                    zipFile.Password = System.Configuration.ConfigurationManager.AppSettings["ZipPassword"];
                     zipFile.Entries.Add(file, 0);
                 }
                 catch (Exception e)
@@ -348,10 +352,8 @@ namespace TorsaVan
         /// <param name="deleteOriginal"></param>
         public void copyFiles(string origDir, string destDir, bool deleteOriginal)
         {
-            origDir = "";
-            destDir = "";
             DirectoryInfo dinfo = new DirectoryInfo(origDir);
-            FileInfo[] files = dinfo.GetFiles(origDir);
+            FileInfo[] files = dinfo.GetFiles();
 
             try
             {
@@ -367,7 +369,7 @@ namespace TorsaVan
             }
             catch (Exception)
             {
-
+                MessageBox.Show("Copying the files failed!", "Error");
             }
         }
 

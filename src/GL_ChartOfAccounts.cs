@@ -93,8 +93,8 @@ namespace TorsaVan {
 		}
 		
 		/// <summary>
-		/// Holds the group key behind GL_GroupChartOfAccounts; setting it here does not change the
-		/// loaded group reference.
+		/// Holds the group key behind GL_GroupChartOfAccounts; once that group reference is loaded
+		/// or assigned, setting the key here throws, so the two cannot disagree.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="idGroup", Storage="_IdGroup", DbType="BigInt")]
 		public System.Nullable<long> IdGroup {
@@ -103,6 +103,10 @@ namespace TorsaVan {
 			}
 			set {
 				if ((this._IdGroup != value)) {
+					if (this._GL_GroupChartOfAccounts.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IdGroup = value;
 					this.SendPropertyChanged("IdGroup");

@@ -430,6 +430,10 @@ namespace TorsaVan
 			{
 				if ((this._IdChartOfAccounts != value))
 				{
+					if (this._GL_ChartOfAccounts.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnIdChartOfAccountsChanging(value);
 					this.SendPropertyChanging();
 					this._IdChartOfAccounts = value;

@@ -302,6 +302,10 @@ namespace TorsaVan
 			{
 				if ((this._IdAddressInfo != value))
 				{
+					if (this._Main_AddressInfo.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IdAddressInfo = value;
 					this.SendPropertyChanged("IdAddressInfo");

@@ -175,6 +175,10 @@ namespace TorsaVan
 			{
 				if ((this._IdDescription != value))
 				{
+					if (this._PR_Descriptions.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IdDescription = value;
 					this.SendPropertyChanged("IdDescription");

@@ -284,9 +284,9 @@ namespace TorsaVan
             int strLenInput = strInput.Length;
             string strTempReturn = "";
 
-            // Walks back from the end to the last backslash, gathering the file name one character
-            // at a time.
-            for (int i = strLenInput; i > 0; i--)
+            // Walks back from the end to the last backslash, or to the first character of a bare
+            // name, gathering the file name one character at a time.
+            for (int i = strLenInput; i >= 0; i--)
             {
                 SuperString ss = new SuperString(strInput);
                 if (ss.Right(1) == @"\")

@@ -103,11 +103,15 @@ namespace TorsaVan
                 // exception is caught below and customerId is left unchanged.
                 regKey = "UNKNOWN";
             }
+            else
+            {
+                key.Close();
+            }
 
             try
             {
-                key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regKey, false);
-                customerId = (String)key.GetValue("Customer ID");
+                using (key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regKey, false))
+                    customerId = (String)key.GetValue("Customer ID");
             }
             catch
             {
@@ -149,8 +153,8 @@ namespace TorsaVan
             {
                 // A missing key or value throws inside the try or leaves dataPath null, so callers
                 // must handle an empty or unchanged result.
-                key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regKey, false);
-                dataPath = (String)key.GetValue("Prog Path");
+                using (key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regKey, false))
+                    dataPath = (String)key.GetValue("Prog Path");
             }
             catch
             {

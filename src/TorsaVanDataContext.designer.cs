@@ -815,6 +815,10 @@ namespace TorsaVan
 			{
 				if ((this._IdAddress != value))
 				{
+					if (this._Main_AddressInfo.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._IdAddress = value;
 					this.SendPropertyChanged("IdAddress");

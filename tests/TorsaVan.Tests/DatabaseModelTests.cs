@@ -23,5 +23,20 @@ namespace TorsaVan.Tests
                     Assert.Equal(a.ThisKey.Count, a.OtherKey.Count);
             }
         }
+
+        [Fact]
+        public void AForeignKeyCannotChangeUnderItsLoadedReference()
+        {
+            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
+                new GL_ChartOfAccounts { GL_GroupChartOfAccounts = new GL_GroupChartOfAccounts() }.IdGroup = 7);
+            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
+                new Main_CheckingAccounts { GL_ChartOfAccounts = new GL_ChartOfAccounts() }.IdChartOfAccounts = 7);
+            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
+                new Main_Vendors { Main_AddressInfo = new Main_AddressInfo() }.IdAddressInfo = 7);
+            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
+                new PR_DeductionInformation { PR_Descriptions = new PR_Descriptions() }.IdDescription = 7);
+            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
+                new AR_Shippers { Main_AddressInfo = new Main_AddressInfo() }.IdAddress = 7);
+        }
     }
 }

@@ -7,7 +7,8 @@ using Ionic.Zip;
 namespace TorsaVan.Tests
 {
     /// <summary>
-    /// Reads the XML files of an e-file zip with the password that FileUtilities.AddFileList sets.
+    /// Reads the XML files of an e-file zip with the password of the "ZipPassword" setting, which
+    /// FileUtilities.AddFileList sets.
     /// </summary>
     static class ZipReader
     {
@@ -18,7 +19,7 @@ namespace TorsaVan.Tests
                 foreach (ZipEntry e in zip)
                     using (MemoryStream m = new MemoryStream())
                     {
-                        e.ExtractWithPassword(m, "YOUR_ZIP_PASSWORD");
+                        e.ExtractWithPassword(m, System.Configuration.ConfigurationManager.AppSettings["ZipPassword"]);
                         m.Position = 0;
                         files.Add(XElement.Load(m));
                     }
