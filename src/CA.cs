@@ -53,7 +53,9 @@ namespace TorsaVan
 
             data.strDocumentCount = "1";
             data.strContentLocation = data.strStateEIN;
-            data.strDocumentId = DateTime.Now.ToString("MMddHHmmssff");
+            // The company id and the time with its year, so the returns of one batch and of other
+            // years do not share the id.
+            data.strDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff");
             data.strTaxPeriodBeginDate = dtStart.ToString("yyyy-MM-dd");
             data.strTaxPeriodEndDate = dtEnd.ToString("yyyy-MM-dd");
             data.strReturnQuarter = strReturnQuarter;

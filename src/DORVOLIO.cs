@@ -139,6 +139,8 @@ namespace TorsaVan
                                         _read = true;
                                         _findPage = false;
                                         _AtrID = reader.Name;
+                                        if (reader.IsEmptyElement)
+                                            return "";
                                     }
                                 }
 
@@ -191,12 +193,15 @@ namespace TorsaVan
                                         {
                                             // _ID keeps the last ID seen in the requested month.
                                             // The Text branch checks it again, so text is only
-                                            // taken while the current entry's ID equals day.
+                                            // taken while the current entry's ID equals day. A
+                                            // self-closing entry gives "" at once.
                                             _ID = reader["ID"];
                                             if (_ID == day)
                                             {
                                                 _read = true;
                                                 _findPage = false;
+                                                if (reader.IsEmptyElement)
+                                                    return "";
                                             }
                                         }
                                     }
@@ -239,10 +244,10 @@ namespace TorsaVan
                                 }
                             }
                             break;
-                        // For pages 1 and 2, whitespace after the matched element means it had no
-                        // text. "" is returned so the next element's text is not taken by mistake.
+                        // Whitespace after the matched element means it had no text. "" is
+                        // returned so the next element's text is not taken by mistake.
                         case XmlNodeType.Whitespace:
-                            if (_read && page != 3)
+                            if (_read)
                             {
                                 string aa = _AtrID;
                                 return "";
@@ -317,6 +322,8 @@ namespace TorsaVan
                                         _read = true;
                                         _findPage = false;
                                         _AtrID = reader.Name;
+                                        if (reader.IsEmptyElement)
+                                            return "";
                                     }
                                 }
                                 // The rules for page 4 are the same as for ScheduleB in
@@ -365,6 +372,8 @@ namespace TorsaVan
                                             {
                                                 _read = true;
                                                 _findPage = false;
+                                                if (reader.IsEmptyElement)
+                                                    return "";
                                             }
                                         }
                                     }
@@ -404,11 +413,10 @@ namespace TorsaVan
                                 }
                             }
                             break;
-                        // Whitespace only ends the search for pages 1 to 3. On ScheduleB it is
-                        // skipped, because month and day entries can be separated by whitespace
-                        // before the wanted text.
+                        // Whitespace after the matched element ends the search on every page, as
+                        // in get941Field.
                         case XmlNodeType.Whitespace:
-                            if (_read && page != 4)
+                            if (_read)
                             {
                                 string aa = _AtrID;
                                 return "";
@@ -470,6 +478,8 @@ namespace TorsaVan
                                         _read = true;
                                         _findPage = false;
                                         _AtrName = reader.Name;
+                                        if (reader.IsEmptyElement)
+                                            return "";
                                     }
                                 }
                             }
@@ -482,10 +492,10 @@ namespace TorsaVan
                                 return _result;
                             }
                             break;
-                        // Whitespace gives "" only for pages 1 and 2. On page 3 the reader goes on
-                        // to the next Text node.
+                        // Whitespace after the matched element means it had no text, so "" is
+                        // returned.
                         case XmlNodeType.Whitespace:
-                            if (_read && page != 3)
+                            if (_read)
                             {
                                 string aa = _AtrName;
                                 return "";
@@ -684,8 +694,10 @@ namespace TorsaVan
                                     return _result;
                                 }
                             break;
+                        // An empty field followed by whitespace gives "", not the next field's
+                        // text.
                         case XmlNodeType.Whitespace:
-                            if (_read && page != 1)
+                            if (_read)
                             {
                                 string aa = _AtrID;
                                 return "";

@@ -222,6 +222,8 @@ namespace TorsaVan
       XmlTextWriter writer = new XmlTextWriter(strFileName, new UTF8Encoding(false));
       writer.Formatting = Formatting.Indented;
       writer.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"UTF-8\"");            // starting at the new line
+      try
+      {
 
       writer.WriteStartElement("Return");
       writer.WriteAttributeString("xsi:schemaLocation", "http://www.irs.gov/efile ReturnData941.xsd");
@@ -653,6 +655,14 @@ namespace TorsaVan
       writer.WriteEndElement();             // end ReturnData
       #endregion
       writer.WriteEndElement();             // end return     
+      }
+      catch
+      {
+        // A failed write leaves no open file and no partial file behind.
+        writer.Close();
+        System.IO.File.Delete(strFileName);
+        throw;
+      }
       writer.Close();
       return true;
     }

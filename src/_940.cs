@@ -57,6 +57,7 @@ namespace TorsaVan
             states940.Add("OH");
             states940.Add("OK");
             states940.Add("OR");
+            states940.Add("PA");
             states940.Add("RI");
             states940.Add("SC");
             states940.Add("SD");
@@ -147,18 +148,18 @@ namespace TorsaVan
             data.strContentLocation = bi.FederalId;
             data.strContentLocation = data.strContentLocation.Replace("-", "");
             data.strContentLocation = data.strContentLocation.Replace(" ", "");
-            // The three document ids come from separate reads of the clock, so they can land on
-            // different hundredths of a second. They stay distinct because of the "1" and "2"
-            // suffixes, not because the timestamps match.
-            data.ReturnHeader94xstrDocumentId = System.DateTime.Now.ToString("MMddHHmmssff");
-            data.IRS940strDocumentId = System.DateTime.Now.ToString("MMddHHmmssff") + "1";
-            data.IRSScheduleAstrDocumentId = System.DateTime.Now.ToString("MMddHHmmssff") + "2";
+            // The three document ids are the company id and the time with its year, so the
+            // returns of one batch and of other years do not share them. They come from separate
+            // reads of the clock, so they can land on different hundredths of a second. They stay
+            // distinct because of the "1" and "2" suffixes, not because the timestamps match.
+            data.ReturnHeader94xstrDocumentId = strCompId + System.DateTime.Now.ToString("yyyyMMddHHmmssff");
+            data.IRS940strDocumentId = strCompId + System.DateTime.Now.ToString("yyyyMMddHHmmssff") + "1";
+            data.IRSScheduleAstrDocumentId = strCompId + System.DateTime.Now.ToString("yyyyMMddHHmmssff") + "2";
 
-            // "%K" on a DateTimeOffset with a fixed +5 hour offset always renders "+05:00". The
-            // postmark is local time followed by that constant suffix, whatever the machine's own
-            // offset is. Example: "2024-01-31T14:05:09+05:00".
+            // The postmark is local time followed by the machine's own offset ("%K" on the local
+            // DateTimeOffset). Example: "2024-01-31T14:05:09-08:00".
             data.strElectronicPostmark = System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") +
-                new System.DateTimeOffset(2008, 05, 01, 06, 30, 00, new TimeSpan(+5, 0, 0)).ToString("%K");
+                System.DateTimeOffset.Now.ToString("%K");
 
             Quarter QrtParams = new Quarter();
             // A 940 is an annual return, so the period always ends with the fourth quarter of

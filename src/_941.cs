@@ -94,17 +94,17 @@ namespace TorsaVan
             data.strContentLocation = data.strContentLocation.Replace("-", "");
             data.strContentLocation = data.strContentLocation.Replace(" ", "");
 
-            // The three document ids come from separate DateTime.Now reads, so near a tick
-            // boundary the base digits can differ between them; the "1" and "2" suffixes keep them
-            // distinct within one return.
-            data.ReturnHeader94xstrDocumentId = DateTime.Now.ToString("MMddHHmmssff");
-            data.IRS941strDocumentId = DateTime.Now.ToString("MMddHHmmssff") + "1";
-            data.IRSScheduleBstrDocumentId = DateTime.Now.ToString("MMddHHmmssff") + "2";
+            // The three document ids are the company id and the time with its year, so the returns
+            // of one batch and of other years do not share them. They come from separate
+            // DateTime.Now reads, so near a tick boundary the base digits can differ between them;
+            // the "1" and "2" suffixes keep them distinct within one return.
+            data.ReturnHeader94xstrDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff");
+            data.IRS941strDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff") + "1";
+            data.IRSScheduleBstrDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff") + "2";
 
-            // The timezone suffix comes from a fixed DateTimeOffset with a +05:00 offset, so "%K"
-            // always appends "+05:00" regardless of the machine's real zone; the date and time
-            // part is local Now.
-            data.strElectronicPostmark = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + new DateTimeOffset(2008, 5, 1,6,30, 0, new TimeSpan(5, 0, 0)).ToString("%K");
+            // The timezone suffix is the machine's own offset ("%K" on the local DateTimeOffset);
+            // the date and time part is local Now.
+            data.strElectronicPostmark = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + DateTimeOffset.Now.ToString("%K");
             
             // If the local quarter is none of "1" to "4", strQ keeps the enum default value.
             Quarter strQ = new Quarter();
@@ -812,8 +812,10 @@ namespace TorsaVan
     
                 // Business Info:
                 string strTemp="";
-                // OwnerName is read from data, not from biz, and nothing here sets it, so this
-                // branch runs only if _941data supplies "X" by default.
+                // Field0 of Page1 picks the name, as in getControlNumber941: "1" files under the
+                // owner's name and sets OwnerName to "X".
+                if (x.get941Field2020(strFilesXML, "Field0", 1, "", "") == "1")
+                    data.OwnerName = "X";
                 if (data.OwnerName =="X")
                 {
                     data.strBusinessName1 = biz.OwnerName; data.strBusinessName1 = data.strBusinessName1.Replace("#", "");
@@ -843,9 +845,9 @@ namespace TorsaVan
 
                     strTemp = biz.BusinessName;
                     strTemp=strTemp.Trim();
-                    // Unlike the owner branch, "#" is not removed before taking the four-character
-                    // name control.
-                    strTemp = strTemp.Replace(" ", ""); 
+                    // As in the owner branch, "#" is removed before taking the four-character name
+                    // control.
+                    strTemp = strTemp.Replace("#", ""); strTemp = strTemp.Replace(" ", ""); 
                     strTemp = strTemp.Replace(",", ""); ;strTemp = strTemp.Replace(".", "");
                     strTemp = strTemp.Replace("'", "");
                     SuperString s=new SuperString(strTemp);

@@ -59,7 +59,7 @@ namespace TorsaVan
         public string strDPIN;
         /// <summary>
         /// "X" files the return under the owner's name instead of the business name.
-        /// createEmployerFile does not set it, so it stays null.
+        /// createEmployerFile sets it when Field0 of the worksheet's Page1 is "1".
         /// </summary>
         public string OwnerName;
 

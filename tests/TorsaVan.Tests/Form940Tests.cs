@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -20,8 +21,11 @@ namespace TorsaVan.Tests
         {
             using (TestEnvironment env = new TestEnvironment())
             {
+                // 1001 files for several states (Field0 "NA"), with California and Pennsylvania in
+                // Schedule A.
                 env.AddCompany("1001", string.Format(Company, "O''Neil Co., Inc.", "12-3456789"), "PR_940_2024.xml",
-                    Worksheet("182500.5", "<Field0>84</Field0><State ID=\"CA\"><FutaTaxableWages>7000</FutaTaxableWages><ReductionRate>0.012</ReductionRate><CreditReduction>84</CreditReduction></State>"));
+                    Worksheet("182500.5", "<Field0>84</Field0><State ID=\"CA\"><FutaTaxableWages>7000</FutaTaxableWages><ReductionRate>0.012</ReductionRate><CreditReduction>84</CreditReduction></State>" +
+                        "<State ID=\"PA\"><FutaTaxableWages>1000</FutaTaxableWages><ReductionRate>0.003</ReductionRate><CreditReduction>3</CreditReduction></State>").Replace("<Field0>CA", "<Field0>NA"));
                 env.AddCompany("1002", string.Format(Company, "Bakery LLC", "98-7654321"), "PR_940_2024.xml", Worksheet("64000", ""));
                 EfileForm form = new EfileForm();
                 form.txtYear.Text = "2024";
@@ -44,8 +48,9 @@ namespace TorsaVan.Tests
                 Assert.Equal("ONEI", ZipReader.Value(r1, "BusinessNameControlTxt"));
                 Assert.Equal("182500.50", ZipReader.Value(r1, "WagesAmt"));
                 Assert.Equal("64000.00", ZipReader.Value(r2, "WagesAmt"));
-                XElement reduction = r1.Descendants().Single(e => e.Name.LocalName == "CreditReductionGrp");
-                Assert.Equal(new[] { "CA", "7000.00", "84.00" }, new[] { "FUTAStateCd", "TotalTaxableFUTAWagesAmt", "CreditReductionAmt" }.Select(n => ZipReader.Value(reduction, n)));
+                Assert.Equal(new[] { "CA 7000.00 84.00", "PA 1000.00 3.00" }, r1.Descendants().Where(e => e.Name.LocalName == "CreditReductionGrp")
+                    .Select(g => string.Join(" ", new[] { "FUTAStateCd", "TotalTaxableFUTAWagesAmt", "CreditReductionAmt" }.Select(n => ZipReader.Value(g, n)))));
+                Assert.InRange(DateTimeOffset.Now - DateTimeOffset.Parse(ZipReader.Value(r1, "ReturnTs")), TimeSpan.Zero, TimeSpan.FromMinutes(1));
                 Assert.Null(ZipReader.Value(r2, "CreditReductionGrp"));
             }
         }

@@ -21,7 +21,8 @@ namespace TorsaVan.Tests
         /// <summary>
         /// A 1st quarter worksheet: line 1, 2, 3 and the total tax (lines 6, 10, 12, 13a) on Page1,
         /// line 16 on Page2 (less than limit, monthly, month 1..3 and total, semiweekly) and, for a
-        /// semiweekly depositor, a ScheduleB of "month/day=amount" entries and its totals.
+        /// semiweekly depositor, a ScheduleB of "month/day=amount" entries (an empty amount gives
+        /// an empty entry) and its totals.
         /// </summary>
         static string Worksheet(string employees, string wages, string withheld, string tax, string[] page2, string[] days = null, string[] totals = null)
         {
@@ -70,8 +71,8 @@ namespace TorsaVan.Tests
                     Worksheet("12", "150000.00", "18000.00", "40950.00", new[] { "0", "1", "13650.00", "13650.00", "13650.00", "40950.00", "0" }));
                 env.AddCompany("1002", Company("Pacific Coast Bakery LLC", "98-7654321", "San Diego"), "PR_941_2024_1.xml",
                     Worksheet("25", "390000.00", "46800.00", "106470.00", new[] { "0", "0", "0.00", "0.00", "0.00", "0.00", "1" },
-                        new[] { "1/12=17000.00", "1/26=18490.00", "2/9=17745.00", "2/23=17745.00", "3/8=17500.5", "3/22=17989.50" },
-                        new[] { "35490.00", "35490.00", "35490.00", "106470.00" }));
+                        new[] { "1/5=", "1/12=17000.00", "1/26=18490.00", "2/9=17745.00", "2/23=17745.00", "3/8=17500.5", "3/22=17989.50" },
+                        new[] { "35490.00", "35490.00", "35490.00", "106470.00" }).Replace("<Page1>\n", "<Page1>\n    <Field0>1</Field0>\n"));
 
                 List<ErrorUtilities> errors = env.Compose(new XML941(), new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
 
@@ -88,11 +89,15 @@ namespace TorsaVan.Tests
                     monthly.Descendants(Irs + "MonthlyScheduleDepositorGrp").Single().Elements().Select(e => e.Value));
                 Assert.Equal("1", monthly.Element(Irs + "ReturnData").Attribute("documentCnt").Value);
                 Assert.Empty(monthly.Descendants(Irs + "IRS941ScheduleB"));
+                Assert.Equal("Golden State Widgets Inc", Value(monthly, "BusinessNameLine1Txt"));
+                Assert.InRange(System.DateTimeOffset.Now - System.DateTimeOffset.Parse(Value(monthly, "ReturnTs")), System.TimeSpan.Zero, System.TimeSpan.FromMinutes(1));
 
                 XElement semiweekly = returns["987654321"];
                 Assert.Equal(new[] { "25", "390000.00", "106470.00" },
                     new[] { Value(semiweekly, "EmployeeCnt"), Value(semiweekly, "WagesAmt"), Value(semiweekly, "TotalTaxAmt") });
                 Assert.Equal("X", Value(semiweekly, "SemiweeklyScheduleDepositorInd"));
+                // Field0 "1" files under the owner's name.
+                Assert.Equal(new[] { "Sam Chen", "SAMC" }, new[] { Value(semiweekly, "BusinessNameLine1Txt"), Value(semiweekly, "BusinessNameControlTxt") });
                 Assert.Empty(semiweekly.Descendants(Irs + "MonthlyScheduleDepositorGrp"));
                 Assert.Equal("2", semiweekly.Element(Irs + "ReturnData").Attribute("documentCnt").Value);
                 XElement scheduleB = semiweekly.Descendants(Irs + "IRS941ScheduleB").Single();

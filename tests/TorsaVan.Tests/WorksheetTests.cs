@@ -24,5 +24,21 @@ namespace TorsaVan.Tests
             Assert.Equal("", tx.FUTAStateCd);
             File.Delete(file);
         }
+
+        [Fact]
+        public void AnEmptyEntryReadsAsEmptyAndNotAsTheNextOne()
+        {
+            string file941 = Path.GetTempFileName(), fileDE9 = Path.GetTempFileName();
+            File.WriteAllText(file941, "<Form941><ScheduleB><Month1><Day ID=\"5\"/><Day ID=\"12\">17000.00</Day></Month1></ScheduleB></Form941>");
+            File.WriteAllText(fileDE9, "<FormDE9><DE9><Field1></Field1>\n<Field2>3.4</Field2></DE9></FormDE9>");
+            XMLutil x = new XMLutil();
+
+            Assert.Equal("", x.get941Field(file941, "Day", 3, "1", "5"));
+            Assert.Equal("", x.get941Field2020(file941, "Day", 4, "1", "5"));
+            Assert.Equal("17000.00", x.get941Field2020(file941, "Day", 4, "1", "12"));
+            Assert.Equal("", x.getDE9Field(fileDE9, "Field1", 1));
+            File.Delete(file941);
+            File.Delete(fileDE9);
+        }
     }
 }
