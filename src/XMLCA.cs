@@ -388,6 +388,8 @@ namespace TorsaVan
             // first thing written, before any element.
             writer.WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
             writer.WriteStartElement("ReturnData");
+            try
+            {
             
             writer.WriteAttributeString("documentCount",ca.strDocumentCount);
             writer.WriteAttributeString("xsi:schemaLocation","http://www.irs.gov/efile ReturnDataState.xsd");
@@ -507,6 +509,14 @@ namespace TorsaVan
                     writer.WriteEndElement();
                 writer.WriteEndElement();
             writer.WriteEndElement();
+            }
+            catch
+            {
+                // A failed write leaves no open file and no partial file behind.
+                writer.Close();
+                File.Delete(strFileName);
+                throw;
+            }
             writer.Close();
 
         
@@ -521,7 +531,8 @@ namespace TorsaVan
         {
 			
             List<ReportInfo> lsrep = new List<ReportInfo>();
-            XmlTextReader reader = new XmlTextReader(inputFile);
+            using (XmlTextReader reader = new XmlTextReader(inputFile))
+            {
             bool isE;
             bool isEIN;
             bool isWages;
@@ -532,7 +543,7 @@ namespace TorsaVan
             string strNode = "";
             string strEIN = "";
             string strWages = "";
-            // The reader is never closed, so the input file stays open until it is collected.
+            // The using block closes the reader, so the input file is not left open.
             while (reader.Read())
             {
                 switch (reader.NodeType)
@@ -592,10 +603,7 @@ namespace TorsaVan
                         }
                         break;
                 }
-                // This waits for console input after every node. In a Windows Forms process with
-                // no console it returns at once, but with an attached console it blocks on each
-                // node.
-                Console.ReadLine();
+            }
             }
             
 

@@ -170,13 +170,15 @@ namespace TorsaVan
             writer.Formatting = System.Xml.Formatting.Indented;
             writer.WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
             writer.WriteStartElement("ReturnDataState");
+            try
+            {
             writer.WriteAttributeString("xsi:schemaLocation","http://www.irs.gov/efile ReturnDataState.xsd");
             writer.WriteAttributeString("xmlns","http://www.irs.gov/efile");
             writer.WriteAttributeString("xmlns:xsi","http://www.w3.org/2001/XMLSchema-instance");
-            // ContentLocation is overwritten on the data object with the current hour and customer
-            // id, for example "24-03-15T14_<customer>". Files written within the same hour share
-            // this value.
-            ca.strContentLocation = DateTime.Now.ToString ("yy-MM-ddTHH")+ "_" + strCustomerId;
+            // ContentLocation is overwritten on the data object with the current hour, customer id
+            // and state EIN, for example "24-03-15T14_<customer>_12345678", so each return of the
+            // zip has its own.
+            ca.strContentLocation = DateTime.Now.ToString ("yy-MM-ddTHH")+ "_" + strCustomerId + "_" + ca.strStateEIN.Replace("-", "");
                 writer.WriteElementString("ContentLocation", ca.strContentLocation);
                     writer.WriteStartElement("ReturnHeaderState");
                         writer.WriteElementString("ReturnQuarter",ca.strQuarter);
@@ -228,6 +230,14 @@ namespace TorsaVan
             writer.WriteEndElement();
             writer.WriteEndElement();
                    
+            }
+            catch
+            {
+                // A failed write leaves no open file and no partial file behind.
+                writer.Close();
+                File.Delete(strFileName);
+                throw;
+            }
             writer.Close();
 
         

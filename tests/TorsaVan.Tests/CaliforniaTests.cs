@@ -86,9 +86,15 @@ namespace TorsaVan.Tests
                 string file = env.Root + "de9.xml";
                 ZipReader.Xml(zip).Single().Save(file);
 
+                TextReader stdin = System.Console.In;
+                System.Console.SetIn(new StringReader("typed at the console\n"));
                 List<ReportInfo> read = new XMLCA().readXML(file);
+                string typed = System.Console.ReadLine();
+                System.Console.SetIn(stdin);
 
                 Assert.Equal(new[] { "12345678 11750.50" }, read.Select(r => r.strEIN + " " + r.TotslWages));
+                // Reading waits on no console input.
+                Assert.Equal("typed at the console", typed);
             }
         }
 
@@ -112,6 +118,21 @@ namespace TorsaVan.Tests
                     new[] { "TotalWagesYear", "TotalIncomeTaxWithheld", "UITaxableWagesYear", "UITaxRate", "UITaxesYear", "EmploymentTrainingTaxRate",
                         "EmploymentTrainingTaxesYear", "DITaxableWagesYear", "DITaxRate", "DITaxesYear", "TotalContributionsYear", "TotalCreditsYear" }.Select(n => ZipReader.Value(de7, n)));
                 Assert.Null(ZipReader.Value(de7, "NoPayrollAnnualElect"));
+            }
+        }
+
+        [Fact]
+        public void DE7GivesEachReturnOfTheZipItsOwnContentLocation()
+        {
+            using (TestEnvironment env = new TestEnvironment())
+            {
+                env.AddCompany("1001", Company("Golden State Widgets") + StateId, "PR_DE9_2024_1.xml", Q1);
+                env.AddCompany("1002", Company("Pacific Coast Bakery") + StateId.Replace("123-4567-8", "98765432"), "PR_DE9_2024_1.xml", Q1);
+
+                env.Compose(new XMLCADE7(), new List<string> { "1001", "1002" }, out string zip, out List<string> valid);
+
+                Assert.Equal(2, valid.Count);
+                Assert.Equal(2, ZipReader.Xml(zip).Select(x => ZipReader.Value(x, "ContentLocation")).Distinct().Count());
             }
         }
     }
