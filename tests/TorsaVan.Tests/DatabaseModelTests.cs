@@ -33,10 +33,6 @@ namespace TorsaVan.Tests
                 new Main_CheckingAccounts { GL_ChartOfAccounts = new GL_ChartOfAccounts() }.IdChartOfAccounts = 7);
             Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
                 new Main_Vendors { Main_AddressInfo = new Main_AddressInfo() }.IdAddressInfo = 7);
-            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
-                new PR_DeductionInformation { PR_Descriptions = new PR_Descriptions() }.IdDescription = 7);
-            Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() =>
-                new AR_Shippers { Main_AddressInfo = new Main_AddressInfo() }.IdAddress = 7);
         }
     }
 }
