@@ -156,10 +156,9 @@ namespace TorsaVan
             data.IRS940strDocumentId = strCompId + System.DateTime.Now.ToString("yyyyMMddHHmmssff") + "1";
             data.IRSScheduleAstrDocumentId = strCompId + System.DateTime.Now.ToString("yyyyMMddHHmmssff") + "2";
 
-            // The postmark is local time followed by the machine's own offset ("%K" on the local
-            // DateTimeOffset). Example: "2024-01-31T14:05:09-08:00".
-            data.strElectronicPostmark = System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") +
-                System.DateTimeOffset.Now.ToString("%K");
+            // The postmark is local time followed by the machine's own offset, from one read of
+            // the clock. Example: "2024-01-31T14:05:09-08:00".
+            data.strElectronicPostmark = System.DateTimeOffset.Now.ToString("yyyy-MM-ddTHH:mm:ssK");
 
             Quarter QrtParams = new Quarter();
             // A 940 is an annual return, so the period always ends with the fourth quarter of

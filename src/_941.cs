@@ -102,9 +102,8 @@ namespace TorsaVan
             data.IRS941strDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff") + "1";
             data.IRSScheduleBstrDocumentId = strCompId + DateTime.Now.ToString("yyyyMMddHHmmssff") + "2";
 
-            // The timezone suffix is the machine's own offset ("%K" on the local DateTimeOffset);
-            // the date and time part is local Now.
-            data.strElectronicPostmark = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + DateTimeOffset.Now.ToString("%K");
+            // Local time followed by the machine's own offset, from one read of the clock.
+            data.strElectronicPostmark = DateTimeOffset.Now.ToString("yyyy-MM-ddTHH:mm:ssK");
             
             // If the local quarter is none of "1" to "4", strQ keeps the enum default value.
             Quarter strQ = new Quarter();
