@@ -88,10 +88,8 @@ namespace TorsaVan
             string _result = "";
             bool _read = false;
             bool _findPage = false;
-            string _strState;
             bool _month = false;
             string _ID = "";
-            string _AtrID="";
           
             // Whitespace nodes are kept on purpose, so an element with no text can be told apart
             // from one that has text.
@@ -138,7 +136,6 @@ namespace TorsaVan
                                     {
                                         _read = true;
                                         _findPage = false;
-                                        _AtrID = reader.Name;
                                         if (reader.IsEmptyElement)
                                             return "";
                                     }
@@ -249,7 +246,6 @@ namespace TorsaVan
                         case XmlNodeType.Whitespace:
                             if (_read)
                             {
-                                string aa = _AtrID;
                                 return "";
                             }
                             break;
@@ -271,10 +267,8 @@ namespace TorsaVan
             string _result = "";
             bool _read = false;
             bool _findPage = false;
-            string _strState;
             bool _month = false;
             string _ID = "";
-            string _AtrID = "";
 
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.IgnoreWhitespace = false;
@@ -321,7 +315,6 @@ namespace TorsaVan
                                     {
                                         _read = true;
                                         _findPage = false;
-                                        _AtrID = reader.Name;
                                         if (reader.IsEmptyElement)
                                             return "";
                                     }
@@ -418,7 +411,6 @@ namespace TorsaVan
                         case XmlNodeType.Whitespace:
                             if (_read)
                             {
-                                string aa = _AtrID;
                                 return "";
                             }
                             break;
@@ -437,13 +429,8 @@ namespace TorsaVan
         public string get940Field(string inputFile, string NodeElement, int page)
         {
             string _result = "";
-            string _strState;
-            string _ID;
             bool _read = false;
             bool _findPage = false;
-            bool _ID1 = false;
-            string _AtrName = "";
-            string _AtrID = "";
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.IgnoreWhitespace = false;
             using (XmlReader reader = XmlReader.Create(inputFile,settings))
@@ -477,7 +464,6 @@ namespace TorsaVan
                                     {
                                         _read = true;
                                         _findPage = false;
-                                        _AtrName = reader.Name;
                                         if (reader.IsEmptyElement)
                                             return "";
                                     }
@@ -497,7 +483,6 @@ namespace TorsaVan
                         case XmlNodeType.Whitespace:
                             if (_read)
                             {
-                                string aa = _AtrName;
                                 return "";
                             }
                             break;
@@ -518,19 +503,13 @@ namespace TorsaVan
         /// </summary>
         public ScheduleA940 get940ScheduleA(string inputFile, string NodeElement, int page, string state = "")
         {
-            string _result = "";
             string _ID;
-            string _strState;
             bool _read;
-            bool _find = false;
             bool _read1 = false;
             bool _read2 = false;
             bool _read3 = false;
             _read = false;
-            string _AtrName = "";
-            string _AtrID = "";
             bool _findState = false;
-            string who = "";
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.IgnoreWhitespace = false;
 
@@ -552,14 +531,11 @@ namespace TorsaVan
                                     if (reader.Name == NodeElement)
                                     {
                                         _ID = reader["ID"];
-                                        _result = reader.Value;
                                         if (_ID == state)
                                         {
                                             _findState = true;
                                             _sheduleA.FUTAStateCd = _ID;
                                         }
-
-                                        _AtrName = reader.Name;
                                     }
                                 }
                                 // These three fields are only picked up after the wanted State
@@ -594,13 +570,11 @@ namespace TorsaVan
                                     _read3 = false;
                                     _findState = false;
                                 }
-                                _result = reader.Value;
                             }
                             break;
                         case XmlNodeType.Whitespace:
                             if (_read && page != 3)
                             {
-                                who = _AtrName;
                                 return null;
                             }
                             break;
@@ -649,10 +623,6 @@ namespace TorsaVan
             string _result = "";
             bool _read = false;
             bool _findPage = false;
-            string _strState;
-            bool _month = false;
-            string _ID = "";
-            string _AtrID="";
 
             XmlReaderSettings settings=new XmlReaderSettings();
             settings.IgnoreWhitespace = false;
@@ -699,7 +669,6 @@ namespace TorsaVan
                         case XmlNodeType.Whitespace:
                             if (_read)
                             {
-                                string aa = _AtrID;
                                 return "";
                             }
                             break;
@@ -753,7 +722,6 @@ namespace TorsaVan
             // while reading the file.
             XmlTextReader _xml = new XmlTextReader(_pr);
             _xml.XmlResolver = null;
-            string _val = "";
             bool _read = false;
             // _curr records which element was opened last, so the next Text node can be stored in
             // the matching property. The numbers are only labels and must stay distinct.

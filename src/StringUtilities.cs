@@ -91,7 +91,6 @@ namespace TorsaVan
         /// <returns>decimal</returns>
         public decimal convertStringToNumber(string strInput)
         {
-            decimal returnNumber = 0.0M;
             int i = strInput.Length;
             SuperString ss = new SuperString(strInput);
 
@@ -101,7 +100,7 @@ namespace TorsaVan
 
             // Convert.ToDecimal reads the text with the current culture, so the decimal separator
             // must match the running culture.
-            return returnNumber = Convert.ToDecimal(strInput);
+            return Convert.ToDecimal(strInput);
         }
 
         /// <summary>
@@ -118,7 +117,7 @@ namespace TorsaVan
             // cents.
             strOutput = Convert.ToString(number);
 
-            return strOutput = stripCharacter(strOutput, '.');
+            return stripCharacter(strOutput, '.');
         }
 
         /// <summary>
@@ -321,7 +320,6 @@ namespace TorsaVan
         /// <returns>bool</returns>
         public bool checkXML941File(string strInput, string strYear, string Qtr)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(@strInput);
             // Only files with an .xml extension are looked at, in the order the file system
             // returns them.
@@ -360,7 +358,6 @@ namespace TorsaVan
         /// <returns>bool</returns>
         public bool checkXML940File(string strInput, string strYear)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(strInput);
             FileInfo[] filesInDir = dir.GetFiles("*.xml");
             string name = "";
@@ -392,7 +389,6 @@ namespace TorsaVan
         /// <returns>bool</returns>
         public bool checkXMLDE9File(string strInput, string strYear, string Qtr)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(@strInput);
             FileInfo[] filesInDir = dir.GetFiles("*.xml");
             string name = "";
@@ -426,7 +422,6 @@ namespace TorsaVan
         /// <returns>string</returns>
         public string getXML941File(string strInput, string year, string quarter)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(strInput);
             FileInfo[] filesInDir = dir.GetFiles("*.xml");
 
@@ -463,7 +458,6 @@ namespace TorsaVan
         /// <returns>string</returns>
         public string getXML940File(string strInput, string year)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(strInput);
             FileInfo[] filesInDir = dir.GetFiles("*.xml");
 
@@ -494,7 +488,6 @@ namespace TorsaVan
         /// <returns>string</returns>
         public string getXMLDE9File(string strInput, string year, string quarter)
         {
-            List<string> dirs = new List<string>();
             DirectoryInfo dir = new DirectoryInfo(strInput);
             FileInfo[] filesInDir = dir.GetFiles("*.xml");
 

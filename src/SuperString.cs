@@ -24,17 +24,13 @@ namespace TorsaVan
         public string Left(int length)
         {
             // length must be from 0 to the string length.
-            string test = MyString.Substring(0, length);
-
-            return test;
+            return MyString.Substring(0, length);
         }
 
         public string Right(int length)
         {
             // Takes the last length characters; length must be from 0 to the string length.
-            string test = MyString.Substring(MyString.Length - length, length);
-
-            return test;
+            return MyString.Substring(MyString.Length - length, length);
         }
 
         /// <summary>
@@ -45,9 +41,7 @@ namespace TorsaVan
         /// <returns>string</returns>
         public string Mid(int startIndex, int length)
         {
-            string test = MyString.Substring(startIndex, length);
-
-            return test;
+            return MyString.Substring(startIndex, length);
         }
 
         /// <summary>
@@ -57,9 +51,7 @@ namespace TorsaVan
         /// <returns>string</returns>
         public string Mid(int startIndex)
         {
-            string test = MyString.Substring(startIndex);
-
-            return test;
+            return MyString.Substring(startIndex);
         }
         #endregion SubString
     }

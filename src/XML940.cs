@@ -103,7 +103,6 @@ namespace TorsaVan
             // passed in.
             if (valid_count > 0)
             {
-                Random rand = new Random();
                 // Build name of the zip file here
                 strZipFileName = strCompPath + "_940_" + strCustomerId + "_" + password + ".zip";
                 // Zip the files here

@@ -366,8 +366,6 @@ namespace TorsaVan
         {
           
 
-            XmlDocument xDoc = new XmlDocument();
-             
             try
             {
                 // Clears any previous file at this path; a failure to delete is logged and
@@ -622,7 +620,6 @@ namespace TorsaVan
             try
             {
                 xDoc.Load(strFileName);
-                   XmlNode xnode = xDoc.DocumentElement;
             // Search the nodes thats list
             XmlNodeList nodes = xDoc.GetElementsByTagName("PayRoll");
              // The document is saved once before any change, then again after the append.

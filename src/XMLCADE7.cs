@@ -152,8 +152,6 @@ namespace TorsaVan
         }
         public override bool createNewXML()
         {
-            XmlDocument xDoc = new XmlDocument();
-             
             try
             {
                 if (File.Exists(strFileName))

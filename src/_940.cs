@@ -162,10 +162,9 @@ namespace TorsaVan
 
             Quarter QrtParams = new Quarter();
             // A 940 is an annual return, so the period always ends with the fourth quarter of
-            // strTaxYear. dtStart is computed but not used below.
+            // strTaxYear.
             QrtParams = Quarter.Fourth;
             // Convert.ToInt16 throws if strTaxYear is not numeric or is outside the Int16 range.
-            DateTime dtStart = date.GetStartOfQuarter(System.Convert.ToInt16(strTaxYear), QrtParams);
             DateTime dtEnd = date.GetEndOfQuarter(System.Convert.ToInt16(strTaxYear), QrtParams);
 
             // Only year and month are kept. Example: a 2023 tax year gives "2023-12".
@@ -251,7 +250,6 @@ namespace TorsaVan
                 data.strBusinessZipCode = ssZip.Left(5);
             }
 
-            XMLutil t = new XMLutil();
             // A null signer email becomes "", so the ToString call further down cannot throw. The
             // signer phone and the other preparer fields have no such guard, so a null signerPhone
             // throws at the first Replace.

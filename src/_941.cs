@@ -117,7 +117,6 @@ namespace TorsaVan
                 strQ = Quarter.Fourth;
 
 
-            DateTime dtstrtDate = du.GetStartOfQuarter(Convert.ToInt16(strTaxYear), strQ);
             DateTime dtEndDate = du.GetEndOfQuarter(Convert.ToInt16(strTaxYear), strQ);
 
             // Only year and month of the quarter end are kept, e.g. a third quarter ending in
@@ -125,11 +124,6 @@ namespace TorsaVan
             data.strTaxPeriodEndDate = dtEndDate.ToString("yyyy-MM");
             data.strDisasterRelief = "! !";
             data.strISPNumber = "AAAAAA";
-                string strFileTomatch = "";
-
-                strFileTomatch = "";
-
-                
                 string ewfFilePath = "";
 
 
@@ -732,7 +726,6 @@ namespace TorsaVan
                 dc = 0;
 
 
-                string strkey = "";
                 int i = 1;
                 int j;
                 // Fills 3 months by 31 days, so each daily list always gets exactly 31 entries in
@@ -742,7 +735,6 @@ namespace TorsaVan
                     j = 1;
                     while (j <= 31)
                     {
-                        strkey = "941 Month" + i.ToString() + "Day" + j.ToString();
                         strVal = x.get941Field2020(strFilesXML, "Day", 4, i.ToString(), j.ToString());
                         // An empty day becomes "0" and then "0.00" after formatting, so every
                         // daily entry has two decimals.
