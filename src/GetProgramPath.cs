@@ -46,8 +46,8 @@ namespace TorsaVan
         {
             XMLutil f = new XMLutil();
             // May be empty when the product is not installed; GetDataInfo receives it as is.
-            string amepath = GetDORVOLIOPath();
-            string c = f.GetDataInfo(amepath);
+            string programPath = GetDORVOLIOPath();
+            string c = f.GetDataInfo(programPath);
 
             if (c != null)
             {

@@ -6,19 +6,19 @@ namespace TorsaVan
 	{
 		public string companyID;
 
-		public string flipFlop = string.Empty;
+		public string softwareName = string.Empty;
 
 		private GetProgramPath p = new GetProgramPath();
 
 		public PublicVariables(string compID)
 		{
 			companyID = compID;
-			flipFlop = "DORVOLIO Software";
+			softwareName = "DORVOLIO Software";
 		}
 
 		public PublicVariables()
 		{
-			flipFlop = "DORVOLIO Software";
+			softwareName = "DORVOLIO Software";
 		}
 
 		/// <summary>

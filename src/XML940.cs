@@ -147,7 +147,7 @@ namespace TorsaVan
                     Console.WriteLine(e);
                 }
             }
-            bool MyBoolVar = false;
+            bool writeScheduleA = false;
             // UTF8Encoding(false) writes no byte-order mark, so the file begins directly with the
             // declaration written next.
             XmlTextWriter XMLWriter = new XmlTextWriter(strFileName, new UTF8Encoding(false));
@@ -240,7 +240,7 @@ namespace TorsaVan
                     // written.
                     if (data940.strSingleStateCode == "NA" && data940.MultiStateCode != null)
                     {
-                        MyBoolVar = true;
+                        writeScheduleA = true;
                         XMLWriter.WriteStartElement("MultiStateInd");
                         XMLWriter.WriteAttributeString("referenceDocumentId", data940.IRSScheduleAstrDocumentId);
                         XMLWriter.WriteAttributeString("referenceDocumentName", "IRS940ScheduleA");
@@ -250,12 +250,12 @@ namespace TorsaVan
                     else
                     {
                         XMLWriter.WriteElementString("FUTAStateCd", data940.strSingleStateCode);
-                        StringUtilities myvarcheck = new StringUtilities();
+                        StringUtilities stringHandler = new StringUtilities();
                         // A single credit reduction state forces Schedule A unless the no-payments
                         // flag is set.
-                        if (myvarcheck.checkCreditReductionState(data940.strSingleStateCode.ToString()))
+                        if (stringHandler.checkCreditReductionState(data940.strSingleStateCode.ToString()))
                         {
-                            if (data940.strNoPayments != "X") MyBoolVar = true;
+                            if (data940.strNoPayments != "X") writeScheduleA = true;
                         }
                     }
                     // The credit reduction indicator references the same Schedule A document ID,
@@ -267,7 +267,7 @@ namespace TorsaVan
                         XMLWriter.WriteAttributeString("referenceDocumentName", "IRS940ScheduleA");
                         XMLWriter.WriteString(data940.strCreditReduction);
                         XMLWriter.WriteEndElement();
-                        MyBoolVar = true;
+                        writeScheduleA = true;
                     }
                     XMLWriter.WriteElementString("WagesAmt", data940.strTotalWages);                                                //total amount of wages paids
                     // This is an exact string test, so only "0.00" suppresses the exemption
@@ -324,37 +324,37 @@ namespace TorsaVan
                 XMLWriter.WriteEndElement();
 
                 // The schedule is written when the flag is set or when any branch above forced it.
-                if (data940.strCreditReduction == "X" || MyBoolVar)
+                if (data940.strCreditReduction == "X" || writeScheduleA)
                 {
                 XMLWriter.WriteStartElement("IRS940ScheduleA");
                     XMLWriter.WriteAttributeString("documentId", data940.IRSScheduleAstrDocumentId);
                     XMLWriter.WriteAttributeString("documentName", "IRS940ScheduleA");
-                    bool MyBoolVar2 = false;
+                    bool anyScheduleAState = false;
                     // Because && binds before ||, the test reads (credit state && single state) ||
                     // multi-state. In multi-state mode every listed code counts, and in
                     // single-state mode only credit reduction states count.
                     for (int j = 0; j < data940.CreditReductionStateCode.Count; j++)
                     {
-                        StringUtilities myvarcheck = new StringUtilities();
+                        StringUtilities stringHandler = new StringUtilities();
 
-                        if (myvarcheck.checkCreditReductionState(data940.CreditReductionStateCode[j].ToString()) && (data940.strSingleStateCode != "NA") || (data940.strSingleStateCode == "NA"))
+                        if (stringHandler.checkCreditReductionState(data940.CreditReductionStateCode[j].ToString()) && (data940.strSingleStateCode != "NA") || (data940.strSingleStateCode == "NA"))
                         {
-                            MyBoolVar2 = true;
+                            anyScheduleAState = true;
                         }
                     }
 
                     // This simplifies to: the state is not "NA", or it is "NA" with multi-state
                     // codes and at least one qualifying code. For example, "NA" with
                     // MultiStateCode null writes an empty Schedule A element.
-                    if (!(!((data940.strSingleStateCode == "NA") && (data940.MultiStateCode != null) && (MyBoolVar2)) && (data940.strSingleStateCode == "NA")))
+                    if (!(!((data940.strSingleStateCode == "NA") && (data940.MultiStateCode != null) && (anyScheduleAState)) && (data940.strSingleStateCode == "NA")))
                     {
                         // The three CreditReduction lists are indexed in parallel, so the wage and
                         // amount lists need at least as many entries as the state code list.
                         for (int j = 0; j < data940.CreditReductionStateCode.Count; j++)
                         {
-                            StringUtilities myvarcheck = new StringUtilities();
+                            StringUtilities stringHandler = new StringUtilities();
 
-                            if (myvarcheck.checkCreditReductionState(data940.CreditReductionStateCode[j].ToString()) && (data940.strSingleStateCode != "NA") || (data940.strSingleStateCode == "NA"))
+                            if (stringHandler.checkCreditReductionState(data940.CreditReductionStateCode[j].ToString()) && (data940.strSingleStateCode != "NA") || (data940.strSingleStateCode == "NA"))
                             {
                             XMLWriter.WriteStartElement("CreditReductionGrp");
                                 XMLWriter.WriteElementString("FUTAStateCd", data940.CreditReductionStateCode[j].ToString());

@@ -202,7 +202,7 @@ namespace TorsaVan
     #region Prepare XML Move to Util
     public override bool createNewXML()
     {
-      bool Error941Scheduled = false, flag;
+      bool monthHasLiability = false, flag;
       try
       {
         // A leftover file with the same name is removed first; a failed delete is only logged, and
@@ -555,7 +555,7 @@ namespace TorsaVan
         writer.WriteAttributeString("documentId", data941.IRSScheduleBstrDocumentId);
         writer.WriteAttributeString("documentName", "IRS941ScheduleB");
         flag = true;
-        Error941Scheduled = false;
+        monthHasLiability = false;
         int day;
         // daily tax liabilities are written for each month of the quarter
         #region Month1
@@ -572,7 +572,7 @@ namespace TorsaVan
               flag = false;
             }
             day = i + 1;
-            Error941Scheduled = true;
+            monthHasLiability = true;
             writer.WriteStartElement("DailyTaxLiabilityDetail");
             writer.WriteElementString("DayNum", day.ToString());
             writer.WriteElementString("TaxLiabilityAmt", data941.lstDailyLiabilityMonth1[i].ToString());
@@ -582,7 +582,7 @@ namespace TorsaVan
           // a positive liability, so a month with no liability writes nothing. It is closed only
           // when index 30 is reached, which assumes each daily list holds at least 31 entries; a
           // shorter list leaves the element open and the following month's detail nests inside it.
-          if (i == 30 && Error941Scheduled)
+          if (i == 30 && monthHasLiability)
           {
             writer.WriteElementString("TotalTaxLiabilityAmt", data941.strTotalMonth1Liability);
             writer.WriteEndElement();
@@ -593,7 +593,7 @@ namespace TorsaVan
         // Reset per month so a month with liability opens its own detail element and a month
         // without liability writes no total.
         flag = true;
-        Error941Scheduled = false;
+        monthHasLiability = false;
         for (int i = 0; i < data941.lstDailyLiabilityMonth2.Count; i++)
         {
           if (System.Convert.ToDecimal(data941.lstDailyLiabilityMonth2[i].ToString()) > 0)
@@ -605,13 +605,13 @@ namespace TorsaVan
               flag = false;
             }
             day = i + 1;
-            Error941Scheduled = true;
+            monthHasLiability = true;
             writer.WriteStartElement("DailyTaxLiabilityDetail");
             writer.WriteElementString("DayNum", day.ToString());
             writer.WriteElementString("TaxLiabilityAmt", data941.lstDailyLiabilityMonth2[i].ToString());
             writer.WriteEndElement();
           }
-          if (i == 30 && Error941Scheduled)
+          if (i == 30 && monthHasLiability)
           {
             writer.WriteElementString("TotalTaxLiabilityAmt", data941.strTotalMonth2Liability);
             writer.WriteEndElement();
@@ -621,7 +621,7 @@ namespace TorsaVan
         #endregion
         #region Month3
         flag = true;
-        Error941Scheduled = false;
+        monthHasLiability = false;
         for (int i = 0; i < data941.lstDailyLiabilityMonth3.Count; i++)
         {
           if (System.Convert.ToDecimal(data941.lstDailyLiabilityMonth3[i].ToString()) > 0)
@@ -633,13 +633,13 @@ namespace TorsaVan
               flag = false;
             }
             day = i + 1;
-            Error941Scheduled = true;
+            monthHasLiability = true;
             writer.WriteStartElement("DailyTaxLiabilityDetail");
             writer.WriteElementString("DayNum", day.ToString());
             writer.WriteElementString("TaxLiabilityAmt", data941.lstDailyLiabilityMonth3[i].ToString());
             writer.WriteEndElement();
           }
-          if (i == 30 && Error941Scheduled)
+          if (i == 30 && monthHasLiability)
           {
             writer.WriteElementString("TotalTaxLiabilityAmt", data941.strTotalMonth3Liability);
             writer.WriteEndElement();

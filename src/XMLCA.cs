@@ -531,13 +531,13 @@ namespace TorsaVan
             List<ReportInfo> lsrep = new List<ReportInfo>();
             using (XmlTextReader reader = new XmlTextReader(inputFile))
             {
-            bool isE;
-            bool isEIN;
+            bool readText;
+            bool recordComplete;
             bool isWages;
             bool returnHeader = false;
             isWages = false;
-            isEIN = false;
-            isE = false;
+            recordComplete = false;
+            readText = false;
             string strNode = "";
             string strEIN = "";
             string strWages = "";
@@ -561,19 +561,19 @@ namespace TorsaVan
                         if ((reader.Name == "StateEINValue") && (returnHeader))
                         {
                             strNode = "StateEINValue";
-                            isE = true;
+                            readText = true;
                         }
                         if ((reader.Name == "WHTotalWages") && (isWages))
                         {
                             strNode = "WHTotalWages";
-                            isE = true;
+                            readText = true;
                         }
                         
                         break;
 
 
                     case XmlNodeType.Text:
-                        if (isE)
+                        if (readText)
                         {
                                 if (strNode == "StateEINValue")
                                 {
@@ -584,9 +584,9 @@ namespace TorsaVan
                                     strWages= reader.Value;
                                     // Reading wages is what completes a record, so the EIN must
                                     // appear before the wages in the document order.
-                                    isEIN = true;
+                                    recordComplete = true;
                                 }
-                                if (isEIN)
+                                if (recordComplete)
                                 {
                                     ReportInfo addRep = new ReportInfo();
                                     addRep.strEIN = strEIN;
@@ -594,9 +594,9 @@ namespace TorsaVan
                                     lsrep.Add(addRep);
                                     strEIN = "";
                                     strWages = "";
-                                    isEIN = false;
+                                    recordComplete = false;
                                 }
-                            isE = false;
+                            readText = false;
 
                         }
                         break;
