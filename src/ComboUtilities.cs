@@ -55,8 +55,7 @@ namespace TorsaVan
         public void AutoComplete(ComboBox cb, KeyPressEventArgs e, bool blnLimitToList)
         {
             string strFindStr = "";
-            // Key code 8 is Backspace.
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 // With the caret at position 0 or 1, Backspace clears the whole text.
                 if (cb.SelectionStart > 1)
