@@ -359,8 +359,8 @@ namespace TorsaVan
             return valid;
         }
         /// <summary>
-        /// Writes the DE6 XML for the company held in ca to strFileName. The write is not wrapped
-        /// in a try, so an I/O error propagates to composeXML and leaves the writer unclosed.
+        /// Writes the DE6 XML for the company held in ca to strFileName. An error while writing
+        /// closes the writer, deletes the partial file and propagates to composeXML.
         /// </summary>
         public override bool createNewXML()
         {
